@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Runtime.InteropServices;
+using ErrorCode = WcfServiceLibrary.ErrorCode;
+using ErrorReporting = CloudWeb.Reporting.v1.Services;
+using MsgState = WcfServiceLibrary.ContractTypes.MsgState;
 
 namespace ZpsCOMLib
 {

@@ -6,7 +6,6 @@
  * offers three variants: raw byte arrays, pipe names (Pipe_) or file paths (File_). Transactions
  * follow BeginTrans, then Commit or Rollback.
  */
-using Facebook;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using System;
@@ -93,7 +92,8 @@ namespace WcfServiceLibrary {
 
         ShowBuyButton = 1000003,
         Cancelled,
-        UICallback
+        UICallback,
+        ZpsHostTimeout
     };
 
 
@@ -137,7 +137,7 @@ namespace WcfServiceLibrary {
         /// The rotate/flip overload returns the updated Item, whereas the stream overload returns
         /// only a status.
         /// </summary>
-        Response<Item> UpdateImage(string[] path, RotateFlipType rotateFlip, bool isAdobeRgb);
+        Response<Item> UpdateImage(string[] path, System.Drawing.RotateFlipType rotateFlip, bool isAdobeRgb);
         Response OnError(Exception error, string[] path);
 
         Response<Item> CallCustomOp(string[] path, string name, ChangeList changes);
@@ -261,7 +261,7 @@ namespace WcfServiceLibrary {
         [OperationContract] Response Rollback(string[] path);
         [OperationContract] Response Commit(string[] path);
         [OperationContract] Response<Item> UpdateImage(string[] path,
-            RotateFlipType rotateFlip, bool isAdobeRgb);
+            System.Drawing.RotateFlipType rotateFlip, bool isAdobeRgb);
 
         [OperationContract] void OnClose();
         [OperationContract] void SetOfflineMode(bool value);

@@ -1,4 +1,4 @@
-namespace WcfServiceLibrary.InsightAccount {
+namespace WcfServiceLibrary.ContractTypes {
 
 [System.Runtime.Serialization.DataContractAttribute(Name="AccessTokenErrors", Namespace="http://quaretix.com/insight/account/2013/07/v1")]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -192,106 +192,106 @@ public enum AccountOperationFlags {
 public interface AccountService {
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/GetAccessToken", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/GetAccessTokenResponse")]
-    WcfServiceLibrary.InsightAccount.AccessTokenResponse GetAccessToken(string ClientId, WcfServiceLibrary.InsightAccount.GrantTypes GrantType, string ZAUsername, string ZAPassword, string RefreshToken, string Scope, System.Nullable<uint> ExpiresIn);
+    WcfServiceLibrary.ContractTypes.AccessTokenResponse GetAccessToken(string ClientId, WcfServiceLibrary.ContractTypes.GrantTypes GrantType, string ZAUsername, string ZAPassword, string RefreshToken, string Scope, System.Nullable<uint> ExpiresIn);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/GetAccessToken", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/GetAccessTokenResponse")]
-    System.Threading.Tasks.Task<WcfServiceLibrary.InsightAccount.AccessTokenResponse> GetAccessTokenAsync(string ClientId, WcfServiceLibrary.InsightAccount.GrantTypes GrantType, string ZAUsername, string ZAPassword, string RefreshToken, string Scope, System.Nullable<uint> ExpiresIn);
+    System.Threading.Tasks.Task<WcfServiceLibrary.ContractTypes.AccessTokenResponse> GetAccessTokenAsync(string ClientId, WcfServiceLibrary.ContractTypes.GrantTypes GrantType, string ZAUsername, string ZAPassword, string RefreshToken, string Scope, System.Nullable<uint> ExpiresIn);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/CreateAccount", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/CreateAccountResponse")]
-    WcfServiceLibrary.InsightAccount.AccountResponse CreateAccount(string ZAEmail, string Language, WcfServiceLibrary.InsightAccount.AccountOperationFlags Flags);
+    WcfServiceLibrary.ContractTypes.AccountResponse CreateAccount(string ZAEmail, string Language, WcfServiceLibrary.ContractTypes.AccountOperationFlags Flags);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/CreateAccount", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/CreateAccountResponse")]
-    System.Threading.Tasks.Task<WcfServiceLibrary.InsightAccount.AccountResponse> CreateAccountAsync(string ZAEmail, string Language, WcfServiceLibrary.InsightAccount.AccountOperationFlags Flags);
+    System.Threading.Tasks.Task<WcfServiceLibrary.ContractTypes.AccountResponse> CreateAccountAsync(string ZAEmail, string Language, WcfServiceLibrary.ContractTypes.AccountOperationFlags Flags);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/Authenticate", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/AuthenticateResponse")]
-    WcfServiceLibrary.InsightAccount.AccountResponse Authenticate(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.InsightAccount.AuthenticationFlags Flags);
+    WcfServiceLibrary.ContractTypes.AccountResponse Authenticate(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.ContractTypes.AuthenticationFlags Flags);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/Authenticate", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/AuthenticateResponse")]
-    System.Threading.Tasks.Task<WcfServiceLibrary.InsightAccount.AccountResponse> AuthenticateAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.InsightAccount.AuthenticationFlags Flags);
+    System.Threading.Tasks.Task<WcfServiceLibrary.ContractTypes.AccountResponse> AuthenticateAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.ContractTypes.AuthenticationFlags Flags);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/ResetPassword", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/ResetPasswordResponse")]
-    WcfServiceLibrary.InsightAccount.AccountResponse ResetPassword(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, string NewPassword, WcfServiceLibrary.InsightAccount.AccountOperationFlags Flags);
+    WcfServiceLibrary.ContractTypes.AccountResponse ResetPassword(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, string NewPassword, WcfServiceLibrary.ContractTypes.AccountOperationFlags Flags);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/ResetPassword", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/ResetPasswordResponse")]
-    System.Threading.Tasks.Task<WcfServiceLibrary.InsightAccount.AccountResponse> ResetPasswordAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, string NewPassword, WcfServiceLibrary.InsightAccount.AccountOperationFlags Flags);
+    System.Threading.Tasks.Task<WcfServiceLibrary.ContractTypes.AccountResponse> ResetPasswordAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, string NewPassword, WcfServiceLibrary.ContractTypes.AccountOperationFlags Flags);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/UpdateServiceUsage", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/UpdateServiceUsageResponse")]
-    WcfServiceLibrary.InsightAccount.AccountResponse UpdateServiceUsage(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.InsightAccount.Services Service, WcfServiceLibrary.InsightAccount.ServiceUsageStates ServiceUsageState);
+    WcfServiceLibrary.ContractTypes.AccountResponse UpdateServiceUsage(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.ContractTypes.Services Service, WcfServiceLibrary.ContractTypes.ServiceUsageStates ServiceUsageState);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/UpdateServiceUsage", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/UpdateServiceUsageResponse")]
-    System.Threading.Tasks.Task<WcfServiceLibrary.InsightAccount.AccountResponse> UpdateServiceUsageAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.InsightAccount.Services Service, WcfServiceLibrary.InsightAccount.ServiceUsageStates ServiceUsageState);
+    System.Threading.Tasks.Task<WcfServiceLibrary.ContractTypes.AccountResponse> UpdateServiceUsageAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.ContractTypes.Services Service, WcfServiceLibrary.ContractTypes.ServiceUsageStates ServiceUsageState);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/GetServiceUsageState", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/GetServiceUsageStateResponse")]
-    WcfServiceLibrary.InsightAccount.ServiceUsagesResponse GetServiceUsageState(System.Nullable<ulong> ZAID, string ZAEmailZAID, string ZAPassword, string Language, System.Nullable<WcfServiceLibrary.InsightAccount.Services> Service);
+    WcfServiceLibrary.ContractTypes.ServiceUsagesResponse GetServiceUsageState(System.Nullable<ulong> ZAID, string ZAEmailZAID, string ZAPassword, string Language, System.Nullable<WcfServiceLibrary.ContractTypes.Services> Service);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/GetServiceUsageState", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/GetServiceUsageStateResponse")]
-    System.Threading.Tasks.Task<WcfServiceLibrary.InsightAccount.ServiceUsagesResponse> GetServiceUsageStateAsync(System.Nullable<ulong> ZAID, string ZAEmailZAID, string ZAPassword, string Language, System.Nullable<WcfServiceLibrary.InsightAccount.Services> Service);
+    System.Threading.Tasks.Task<WcfServiceLibrary.ContractTypes.ServiceUsagesResponse> GetServiceUsageStateAsync(System.Nullable<ulong> ZAID, string ZAEmailZAID, string ZAPassword, string Language, System.Nullable<WcfServiceLibrary.ContractTypes.Services> Service);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/UpdateDetails", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/UpdateDetailsResponse")]
-    WcfServiceLibrary.InsightAccount.AccountDetailsResponse UpdateDetails(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.InsightAccount.AccountDetail[] Details, bool AllowPartialUpdate);
+    WcfServiceLibrary.ContractTypes.AccountDetailsResponse UpdateDetails(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.ContractTypes.AccountDetail[] Details, bool AllowPartialUpdate);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/UpdateDetails", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/UpdateDetailsResponse")]
-    System.Threading.Tasks.Task<WcfServiceLibrary.InsightAccount.AccountDetailsResponse> UpdateDetailsAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.InsightAccount.AccountDetail[] Details, bool AllowPartialUpdate);
+    System.Threading.Tasks.Task<WcfServiceLibrary.ContractTypes.AccountDetailsResponse> UpdateDetailsAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.ContractTypes.AccountDetail[] Details, bool AllowPartialUpdate);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/UpdateDetail", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/UpdateDetailResponse")]
-    WcfServiceLibrary.InsightAccount.AccountResponse UpdateDetail(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.InsightAccount.AccountDetail Detail);
+    WcfServiceLibrary.ContractTypes.AccountResponse UpdateDetail(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.ContractTypes.AccountDetail Detail);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/UpdateDetail", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/UpdateDetailResponse")]
-    System.Threading.Tasks.Task<WcfServiceLibrary.InsightAccount.AccountResponse> UpdateDetailAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.InsightAccount.AccountDetail Detail);
+    System.Threading.Tasks.Task<WcfServiceLibrary.ContractTypes.AccountResponse> UpdateDetailAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.ContractTypes.AccountDetail Detail);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/GetDetails", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/GetDetailsResponse")]
-    WcfServiceLibrary.InsightAccount.AccountDetailsResponse GetDetails(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, System.Nullable<WcfServiceLibrary.InsightAccount.Services> Service, string DetailCode);
+    WcfServiceLibrary.ContractTypes.AccountDetailsResponse GetDetails(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, System.Nullable<WcfServiceLibrary.ContractTypes.Services> Service, string DetailCode);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/GetDetails", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/GetDetailsResponse")]
-    System.Threading.Tasks.Task<WcfServiceLibrary.InsightAccount.AccountDetailsResponse> GetDetailsAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, System.Nullable<WcfServiceLibrary.InsightAccount.Services> Service, string DetailCode);
+    System.Threading.Tasks.Task<WcfServiceLibrary.ContractTypes.AccountDetailsResponse> GetDetailsAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, System.Nullable<WcfServiceLibrary.ContractTypes.Services> Service, string DetailCode);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/GetAvatar", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/GetAvatarResponse")]
-    WcfServiceLibrary.InsightAccount.AccountAvatarResponse GetAvatar(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, System.Nullable<uint> Width, System.Nullable<uint> Height, bool GetImageData);
+    WcfServiceLibrary.ContractTypes.AccountAvatarResponse GetAvatar(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, System.Nullable<uint> Width, System.Nullable<uint> Height, bool GetImageData);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/GetAvatar", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/GetAvatarResponse")]
-    System.Threading.Tasks.Task<WcfServiceLibrary.InsightAccount.AccountAvatarResponse> GetAvatarAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, System.Nullable<uint> Width, System.Nullable<uint> Height, bool GetImageData);
+    System.Threading.Tasks.Task<WcfServiceLibrary.ContractTypes.AccountAvatarResponse> GetAvatarAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, System.Nullable<uint> Width, System.Nullable<uint> Height, bool GetImageData);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/AssignLicense", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/AssignLicenseResponse")]
-    WcfServiceLibrary.InsightAccount.AccountResponse AssignLicense(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, string LicenseNumber, string DestinationAccountEmail);
+    WcfServiceLibrary.ContractTypes.AccountResponse AssignLicense(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, string LicenseNumber, string DestinationAccountEmail);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/AssignLicense", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/AssignLicenseResponse")]
-    System.Threading.Tasks.Task<WcfServiceLibrary.InsightAccount.AccountResponse> AssignLicenseAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, string LicenseNumber, string DestinationAccountEmail);
+    System.Threading.Tasks.Task<WcfServiceLibrary.ContractTypes.AccountResponse> AssignLicenseAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, string LicenseNumber, string DestinationAccountEmail);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/RegisterProduct", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/RegisterProductResponse")]
-    WcfServiceLibrary.InsightAccount.AccountResponse RegisterProduct(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.InsightAccount.ProductRegistrationDetails RegistrationDetails, WcfServiceLibrary.InsightAccount.AccountOperationFlags Flags);
+    WcfServiceLibrary.ContractTypes.AccountResponse RegisterProduct(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.ContractTypes.ProductRegistrationDetails RegistrationDetails, WcfServiceLibrary.ContractTypes.AccountOperationFlags Flags);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/RegisterProduct", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/RegisterProductResponse")]
-    System.Threading.Tasks.Task<WcfServiceLibrary.InsightAccount.AccountResponse> RegisterProductAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.InsightAccount.ProductRegistrationDetails RegistrationDetails, WcfServiceLibrary.InsightAccount.AccountOperationFlags Flags);
+    System.Threading.Tasks.Task<WcfServiceLibrary.ContractTypes.AccountResponse> RegisterProductAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.ContractTypes.ProductRegistrationDetails RegistrationDetails, WcfServiceLibrary.ContractTypes.AccountOperationFlags Flags);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/GetLicenses", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/GetLicensesResponse")]
-    WcfServiceLibrary.InsightAccount.AccountLicensesResponse GetLicenses(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, System.Nullable<int> LicenseProduct);
+    WcfServiceLibrary.ContractTypes.AccountLicensesResponse GetLicenses(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, System.Nullable<int> LicenseProduct);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/GetLicenses", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/GetLicensesResponse")]
-    System.Threading.Tasks.Task<WcfServiceLibrary.InsightAccount.AccountLicensesResponse> GetLicensesAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, System.Nullable<int> LicenseProduct);
+    System.Threading.Tasks.Task<WcfServiceLibrary.ContractTypes.AccountLicensesResponse> GetLicensesAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, System.Nullable<int> LicenseProduct);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/CreatePostcardOrder", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/CreatePostcardOrderResponse")]
-    WcfServiceLibrary.InsightAccount.PostcardResponse CreatePostcardOrder(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.InsightAccount.Postcard[] Postcards, WcfServiceLibrary.InsightAccount.PostcardOrder OrderInfo);
+    WcfServiceLibrary.ContractTypes.PostcardResponse CreatePostcardOrder(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.ContractTypes.Postcard[] Postcards, WcfServiceLibrary.ContractTypes.PostcardOrder OrderInfo);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/CreatePostcardOrder", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/CreatePostcardOrderResponse")]
-    System.Threading.Tasks.Task<WcfServiceLibrary.InsightAccount.PostcardResponse> CreatePostcardOrderAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.InsightAccount.Postcard[] Postcards, WcfServiceLibrary.InsightAccount.PostcardOrder OrderInfo);
+    System.Threading.Tasks.Task<WcfServiceLibrary.ContractTypes.PostcardResponse> CreatePostcardOrderAsync(System.Nullable<ulong> ZAID, string ZAEmail, string ZAPassword, string Language, WcfServiceLibrary.ContractTypes.Postcard[] Postcards, WcfServiceLibrary.ContractTypes.PostcardOrder OrderInfo);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/GetNotifications", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/GetNotificationsResponse")]
-    WcfServiceLibrary.InsightAccount.NotificationsResponse GetNotifications(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, bool GetDismissed, WcfServiceLibrary.InsightAccount.NotificationDestinations DestinationFilter);
+    WcfServiceLibrary.ContractTypes.NotificationsResponse GetNotifications(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, bool GetDismissed, WcfServiceLibrary.ContractTypes.NotificationDestinations DestinationFilter);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/GetNotifications", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/GetNotificationsResponse")]
-    System.Threading.Tasks.Task<WcfServiceLibrary.InsightAccount.NotificationsResponse> GetNotificationsAsync(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, bool GetDismissed, WcfServiceLibrary.InsightAccount.NotificationDestinations DestinationFilter);
+    System.Threading.Tasks.Task<WcfServiceLibrary.ContractTypes.NotificationsResponse> GetNotificationsAsync(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, bool GetDismissed, WcfServiceLibrary.ContractTypes.NotificationDestinations DestinationFilter);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/UpdateNotifications", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/UpdateNotificationsResponse")]
-    WcfServiceLibrary.InsightAccount.NotificationsResponse UpdateNotifications(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, WcfServiceLibrary.InsightAccount.Notification[] Notifications);
+    WcfServiceLibrary.ContractTypes.NotificationsResponse UpdateNotifications(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, WcfServiceLibrary.ContractTypes.Notification[] Notifications);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/UpdateNotifications", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/UpdateNotificationsResponse")]
-    System.Threading.Tasks.Task<WcfServiceLibrary.InsightAccount.NotificationsResponse> UpdateNotificationsAsync(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, WcfServiceLibrary.InsightAccount.Notification[] Notifications);
+    System.Threading.Tasks.Task<WcfServiceLibrary.ContractTypes.NotificationsResponse> UpdateNotificationsAsync(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, WcfServiceLibrary.ContractTypes.Notification[] Notifications);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/UpdateApplication", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/UpdateApplicationResponse")]
-    WcfServiceLibrary.InsightAccount.UpdateAppResponse UpdateApplication(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, WcfServiceLibrary.InsightAccount.ApplicationConfiguration Config);
+    WcfServiceLibrary.ContractTypes.UpdateAppResponse UpdateApplication(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, WcfServiceLibrary.ContractTypes.ApplicationConfiguration Config);
     
     [System.ServiceModel.OperationContractAttribute(Action="http://quaretix.com/account/2013/07/v1/AccountService/UpdateApplication", ReplyAction="http://quaretix.com/account/2013/07/v1/AccountService/UpdateApplicationResponse")]
-    System.Threading.Tasks.Task<WcfServiceLibrary.InsightAccount.UpdateAppResponse> UpdateApplicationAsync(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, WcfServiceLibrary.InsightAccount.ApplicationConfiguration Config);
+    System.Threading.Tasks.Task<WcfServiceLibrary.ContractTypes.UpdateAppResponse> UpdateApplicationAsync(string AccessToken, string ClientId, string DeviceId, string DeviceProfileId, WcfServiceLibrary.ContractTypes.ApplicationConfiguration Config);
 }
 
 [System.Runtime.Serialization.DataContractAttribute(Name="AccountStates", Namespace="http://quaretix.com/insight/account/2013/07/v1")]
