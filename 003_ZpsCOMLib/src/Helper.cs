@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Diagnostics;
 using System.ServiceModel;
 using System.Threading;
+using System.Threading.Tasks;
 using CloudWeb.Reporting.v1.Services;
 
 namespace ZpsCOMLib
@@ -69,26 +70,27 @@ namespace ZpsCOMLib
 
     /// <summary>
     /// Calls factory until one call returns a client or timeoutMs has passed; then throws
-    /// ZpsHostTimeoutException with the last failure as inner exception.
+    /// ZpsHostTimeoutException with the last failure as inner exception. A call that hangs is
+    /// left behind once the time is spent.
     /// </summary>
     public object CreateClient(int timeoutMs, Func<ZpsHost, object> factory)
     {
       var watch = Stopwatch.StartNew();
       Exception last = null;
-      do
+      while (watch.ElapsedMilliseconds < timeoutMs)
       {
+        var attempt = Task.Run(() => factory(this));
         try
         {
-          var client = factory(this);
-          if (client != null) return client;
+          if (!attempt.Wait(Math.Max(0, timeoutMs - (int)watch.ElapsedMilliseconds))) break;
+          if (attempt.Result != null) return attempt.Result;
         }
-        catch (Exception ex)
+        catch (AggregateException ex)
         {
-          last = ex;
+          last = ex.InnerException;
         }
         Thread.Sleep(100);
       }
-      while (watch.ElapsedMilliseconds < timeoutMs);
       throw new ZpsHostTimeoutException($"Messenger host did not answer within {timeoutMs} ms", last);
     }
   }
