@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Xml.Linq;
@@ -32,6 +33,7 @@ namespace Tests
       int messengerPort = FreePort(), reportingPort = FreePort();
       var source = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
       var config = File.Exists(source) ? XDocument.Load(source) : new XDocument(new XElement("configuration"));
+      config.Root.Elements("appSettings").Remove();
       config.Root.AddFirst(new XElement("appSettings",
         Setting("ZpsHost.Protocol", "tcp"),
         Setting("ZpsHost.MessengerServiceUrl", $"net.tcp://127.0.0.1:{messengerPort}/Messenger"),

@@ -147,6 +147,7 @@ namespace WcfServiceLibrary.ContractTypes {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://quaretix.com/insight/account/2013/07/v1")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://quaretix.com/insight/account/2013/07/v1", IsNullable=true)]
     public enum NotificationDestinations {
+        NONE,
     }
 
     /// <remarks/>
@@ -155,6 +156,8 @@ namespace WcfServiceLibrary.ContractTypes {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://quaretix.com/insight/account/2013/07/v1")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://quaretix.com/insight/account/2013/07/v1", IsNullable=true)]
     public enum GrantTypes {
+        PASSWORD,
+        REFRESH_TOKEN,
     }
 
     /// <remarks/>
@@ -163,5 +166,6 @@ namespace WcfServiceLibrary.ContractTypes {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://quaretix.com/insight/account/2013/07/v1")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://quaretix.com/insight/account/2013/07/v1", IsNullable=true)]
     public enum LicenseSubscriptionState {
+        NONE,
     }
 }

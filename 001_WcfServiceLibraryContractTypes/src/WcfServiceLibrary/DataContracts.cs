@@ -19,8 +19,12 @@ namespace WcfServiceLibrary {
     }
 
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/CloudLib")]
-    public class Response<T> : Response {
-        [DataMember(Name = "Result")] public new T Result { get; set; }
+    public class Response<T> {
+        [DataMember] public long Timestamp { get; set; }
+        [DataMember] public long ChangeNumber { get; set; }
+        [DataMember] public Error Error { get; set; }
+        [DataMember] public Error Warning { get; set; }
+        [DataMember] public T Result { get; set; }
     }
 
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/CloudLib")]
