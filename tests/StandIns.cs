@@ -42,6 +42,8 @@ namespace Tests
       config.Save(file);
 
       var created = AppDomain.CreateDomain("stand-ins", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = file });
+      // Unloading the domain with the test domain ends MessengerService's keep-alive thread.
+      AppDomain.CurrentDomain.DomainUnload += (sender, e) => AppDomain.Unload(created);
       created.SetData("MessengerPort", messengerPort);
       created.SetData("ReportingPort", reportingPort);
       created.DoCallBack(() =>
