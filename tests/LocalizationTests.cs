@@ -62,6 +62,10 @@ namespace Tests
       // Only CZ and EN exist: Slovak falls back to Czech, German to English.
       Assert.Equal("Souhlasím s podmínkami o betatestování. ", Text("sk", "IAgree1BetaString"));
       Assert.Equal("I accept the beta test agreement. ", Text("de", "IAgree1BetaString"));
+      // Slovak and Czech have no lazy value: the English one is loaded for them.
+      var lazy = new LazyResource<string>("Key", () => null, null, null, null, () => "English", null, () => null);
+      Thread.CurrentThread.CurrentUICulture = new CultureInfo("sk");
+      Assert.Equal("English", lazy.GetValue());
 
       Assert.Null(Resources.Get<string>("NoSuchString"));
       Assert.Null(Resources.Get<string>("Eula"));

@@ -136,18 +136,20 @@ namespace Quaretix.Installer.Localization
 		{
 			var language = UI.Utils.Localization.GetLanguage();
 			// Each language's factory runs at most once; a null result is still marked cached and
-			// never retried. The list is not synchronized.
-			if (!_cachedLanguages.Contains(language))
-			{
-				if (language == Language.CS) Cs = LazyCs();
-				if (language == Language.EN) En = LazyEn();
-				if (language == Language.DE) De = LazyDe();
-				if (language == Language.SK) Sk = LazySk();
-				if (language == Language.JA) Ja = LazyJa();
-				if (language == Language.ES) Es = LazyEs();
-				if (language == Language.RU) Ru = LazyRu();
-				_cachedLanguages.Add(language);
-			}
+			// never retried. The languages that base.GetValue falls back to (Czech for Slovak, then
+			// English) are loaded with it. The list is not synchronized.
+			foreach (var lang in language == Language.SK ? new[] { language, Language.CS, Language.EN } : new[] { language, Language.EN })
+				if (!_cachedLanguages.Contains(lang))
+				{
+					if (lang == Language.CS) Cs = LazyCs();
+					if (lang == Language.EN) En = LazyEn();
+					if (lang == Language.DE) De = LazyDe();
+					if (lang == Language.SK) Sk = LazySk();
+					if (lang == Language.JA) Ja = LazyJa();
+					if (lang == Language.ES) Es = LazyEs();
+					if (lang == Language.RU) Ru = LazyRu();
+					_cachedLanguages.Add(lang);
+				}
 			return base.GetValue();
 		}
 	}

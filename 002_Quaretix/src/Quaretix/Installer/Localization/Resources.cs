@@ -68,8 +68,9 @@ namespace Quaretix.Installer.Localization
 		
 		/// <summary>
 		/// Declared as Resource&lt;Byte[]&gt; but built as LazyResource. Each language gets a
-		/// delegate instead of a value, so an embedded resource is read only when that language is
-		/// requested. The declared type is what Get&lt;byte[]&gt;("Eula") matches against.
+		/// delegate instead of a value, so an embedded resource is read only when that language, or
+		/// one falling back to it, is requested. The declared type is what Get&lt;byte[]&gt;("Eula")
+		/// matches against.
 		/// </summary>
 		public static Resource<Byte[]> Eula = new LazyResource<Byte[]>(
 		/* Key          */    "Eula",
@@ -568,7 +569,7 @@ namespace Quaretix.Installer.Localization
 		/* DE           */    "Das Installationsprogramm konnte nicht geladen werden",
 		/* ES           */    "No se ha podido cargar el instalador",
 		/* JA           */    "インストーラーを読み込めませんでした",
-		/* EN           */    "Path to server not found",
+		/* EN           */    "The installer could not be loaded",
 		/* RU           */    "Нам не удалось загрузить установщик",
 		/* SK           */    "Nepodarilo sa nám načítať inštalátor");
 
