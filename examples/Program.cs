@@ -22,8 +22,6 @@ namespace Example
       Print("Delete 2", messenger.Delete(new[] { "2" }));
       PrintMessages(messenger.Get());
       messenger.Close();
-      // The library's keep-alive thread runs for the life of the process, as in a COM host.
-      Environment.Exit(0);
     }
 
     static void Print(string call, Response response)

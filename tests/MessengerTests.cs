@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
+using System.Threading;
 using Stubs;
 using Xunit;
 using ZpsCOMLib;
@@ -143,6 +144,13 @@ namespace Tests
         Assert.Null(sample.Account);
         Assert.Equal("System.ArgumentNullException", sample.Exception.Type);
         Assert.Contains("ZpsCOMLib.MessengerService", sample.Exception.Source);
+
+        // Indirectly the call runs on a pool thread, whose exception must reach the caller, not end the process.
+        var indirect = new MessengerService { UseDirectCall = false };
+        Assert.ThrowsAny<Exception>(() => indirect.Delete(null));
+        Assert.True(SpinWait.SpinUntil(() => StandIns.Reporting.Samples.Count == before + 2, 5000));
+        Thread.Sleep(500);
+        Assert.Contains("ArgumentNullException", indirect.LastError);
       });
     }
 

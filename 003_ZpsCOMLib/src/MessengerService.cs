@@ -33,7 +33,7 @@ namespace ZpsCOMLib
       this.ID = Guid.NewGuid().ToString();
       this.State = ServiceState.Ready;
       this.History = new LinkedList<string>();
-      this.Version = $"OS:({Environment.OSVersion.VersionString}) ZpsCOMLib:({System.Reflection.Assembly.GetCallingAssembly().GetName().Version.ToString()})";
+      this.Version = $"OS:({Environment.OSVersion.VersionString}) ZpsCOMLib:({typeof(MessengerService).Assembly.GetName().Version.ToString()})";
       this.ZpsHostTimeout = 20000;
     }
 
@@ -109,14 +109,15 @@ namespace ZpsCOMLib
               return client;
             });
 
-            // The keep-alive thread is static and started at most once for all instances. It runs
-            // forever, pinging every registered client each minute.
+            // The keep-alive thread is static and started at most once for all instances. It runs in
+            // the background for the life of the process, pinging every registered client each
+            // minute.
             Helper.Lock(clients, 2000, () =>
             {
               clients.Add(api);
               if (pingThread == null)
               {
-                pingThread = new Thread(PingThread);
+                pingThread = new Thread(PingThread) { IsBackground = true };
                 pingThread.Start();
               }
             });
@@ -295,6 +296,7 @@ namespace ZpsCOMLib
       else
       {
         Response r = null;
+        Exception error = null;
 
         var signal = new ManualResetEvent(false);
         ThreadPool.QueueUserWorkItem((o) =>
@@ -305,7 +307,9 @@ namespace ZpsCOMLib
           }
           catch (Exception ex)
           {
-            r = OnError(ex);
+            // Thrown on the calling thread below: an exception left on a pool thread ends the
+            // process.
+            error = ex;
           }
           finally
           {
@@ -313,8 +317,9 @@ namespace ZpsCOMLib
           }
         });
         WaitForSingleObject(signal.SafeWaitHandle.DangerousGetHandle(), INFINITE);
+        signal.Dispose();
 
-        return r;
+        return error != null ? OnError(error) : r;
       }
     }
 
@@ -388,7 +393,7 @@ namespace ZpsCOMLib
           var lines = response.Error.Info.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
           errorSample.Group = "Wcf";
           errorSample.Exception = new ErrorReporting.ErrorSample.ErrorException() { Report = response.Error.Info };
-          try { errorSample.Exception.Message = lines[0].Substring(lines[0].IndexOf(':') + 2); } catch { }
+          try { if (lines[0].IndexOf(':') >= 0) errorSample.Exception.Message = lines[0].Substring(lines[0].IndexOf(':') + 2); } catch { }
           try { errorSample.Exception.Type = lines[0].Substring(0, lines[0].IndexOf(':')); } catch { }
           try { errorSample.Exception.Source = lines[1].Trim(); } catch { }
         }
@@ -514,6 +519,7 @@ namespace ZpsCOMLib
     public Response Init(string culture, string accessToken, string deviceId, string logId, string version, int zpsHostTimeout)
     {
       this.ZAToken = accessToken;
+      this.LogId = logId;
       this.ZpsHostTimeout = zpsHostTimeout;
       if (!Version.Contains("Zps:("))
       {

@@ -201,7 +201,7 @@ namespace ValmeRa
     }
     public static void WriteStream(Stream stream, string path, FileMode fileMode = FileMode.Create, long offset = 0, int timeout = 0, int kbPerSec = 0)
     {
-      System.IO.Directory.CreateDirectory(Path.GetDirectoryName(path));
+      System.IO.Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
       using (var file = OpenFileStream(path, fileMode, FileAccess.Write, FileShare.None, timeout))
       {
         if (offset > 0) file.Seek(offset, SeekOrigin.Begin);
@@ -213,7 +213,7 @@ namespace ValmeRa
     {
       // A count of -1 means everything from offset to the end of the array.
       if (count == -1) count = (bytes.Length - offset);
-      System.IO.Directory.CreateDirectory(Path.GetDirectoryName(path));
+      System.IO.Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
       using (var file = OpenFileStream(path, fileMode, FileAccess.Write, FileShare.None, timeout))
       {
         file.Write(bytes, offset, count);
