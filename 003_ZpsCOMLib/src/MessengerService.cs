@@ -475,11 +475,11 @@ namespace ZpsCOMLib
       };
     }
 
-    public Response ToResponse(WcfMessenger.Response a, bool throwTryItAgaing = true)
+    public Response ToResponse(WcfMessenger.Response a, bool throwTryItAgain = true)
     {
-      // TryItAgain is turned into an exception only when throwTryItAgaing is set, which lets DoIt
+      // TryItAgain is turned into an exception only when throwTryItAgain is set, which lets DoIt
       // retry once.
-      if (throwTryItAgaing && a.Error != null && a.Error.Code == WcfMessenger.ErrorCode.TryItAgain) throw new TryItAgainException();
+      if (throwTryItAgain && a.Error != null && a.Error.Code == WcfMessenger.ErrorCode.TryItAgain) throw new TryItAgainException();
 
       return new Response()
       {
@@ -491,9 +491,9 @@ namespace ZpsCOMLib
       };
     }
 
-    public Response ToResponse(WcfMessenger.ResponseOfArrayOfMessage_PF9ytw3G a, bool throwTryItAgaing = true)
+    public Response ToResponse(WcfMessenger.ResponseOfArrayOfMessage_PF9ytw3G a, bool throwTryItAgain = true)
     {
-      if (throwTryItAgaing && a.Error != null && a.Error.Code == WcfMessenger.ErrorCode.TryItAgain) throw new TryItAgainException();
+      if (throwTryItAgain && a.Error != null && a.Error.Code == WcfMessenger.ErrorCode.TryItAgain) throw new TryItAgainException();
 
       return new Response()
       {
@@ -525,49 +525,49 @@ namespace ZpsCOMLib
       {
         Version += $" Zps:({version})";
       }
-      return this.DoIt(throwTryItAgaing =>
+      return this.DoIt(throwTryItAgain =>
       {
         // The token is masked in the history whenever it is non-empty.
         AddHistory("Init(culture:{0}, accessToken:{1}, deviceId:{2}, logId:{3}, version:{4}", culture, string.IsNullOrEmpty(accessToken) ? accessToken : "***", deviceId, logId, version);
         return this.ToResponse(
           this.Api.Init(culture, accessToken, deviceId, logId),
-          throwTryItAgaing
+          throwTryItAgain
         );
       });
     }
 
     public Response Get()
     {
-      return this.DoIt(throwTryItAgaing =>
+      return this.DoIt(throwTryItAgain =>
       {
         AddHistory("Get()");
         return this.ToResponse(
           this.Api.Get(),
-          throwTryItAgaing
+          throwTryItAgain
         );
       });
     }
 
     public Response Delete(string[] id)
     {
-      return this.DoIt(throwTryItAgaing =>
+      return this.DoIt(throwTryItAgain =>
       {
         AddHistory("Delete({0})", string.Join(",", id));
         return this.ToResponse(
           this.Api.Delete(id),
-          throwTryItAgaing
+          throwTryItAgain
         );
       });
     }
 
     public Response UpdateState(string[] id, MsgState state)
     {
-      return this.DoIt(throwTryItAgaing =>
+      return this.DoIt(throwTryItAgain =>
       {
         AddHistory("UpdateState(id:[{0}], state:{1})", string.Join(",", id), state);
         return this.ToResponse(
           this.Api.UpdateState(id, (WcfMessenger.MsgState)state),
-          throwTryItAgaing
+          throwTryItAgain
         );
       });
     }
