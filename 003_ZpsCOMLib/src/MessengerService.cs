@@ -88,10 +88,9 @@ namespace ZpsCOMLib
 
             // The service library version is appended to Version only once, however many times the
             // client is rebuilt.
-            var WcfServiceVersion = Helper.GetWcfServiceVersion();
             if (!Version.Contains("WcfServiceLibrary:("))
             {
-              Version += $" WcfServiceLibrary:({WcfServiceVersion})";
+              Version += $" WcfServiceLibrary:({Helper.GetWcfServiceVersion()})";
             }
 
             api = (WcfMessenger.WcfMessengerServiceClient)Helper.ZpsHost.CreateClient(ZpsHostTimeout, data => 
@@ -339,8 +338,7 @@ namespace ZpsCOMLib
     string HistoryToString()
     {
       // Newest entry first.
-      var history = $"history:\r\n{string.Join("\r\n", History.Reverse().ToArray())}";
-      return history;
+      return $"history:\r\n{string.Join("\r\n", History.Reverse().ToArray())}";
     }
 
     /// <summary>
@@ -348,10 +346,9 @@ namespace ZpsCOMLib
     /// </summary>
     void AddResponseToHistory(ErrorCode code, string message)
     {
-      string s = " => " + $"{code} ({message})";
       if (History.Count > 0)
       {
-        History.Last.Value += s;
+        History.Last.Value += $" => {code} ({message})";
       }
     }
 

@@ -186,8 +186,7 @@ namespace ValmeRa
       {
         try
         {
-          var stream = new FileStream(path, mode, access, share);
-          return stream;
+          return new FileStream(path, mode, access, share);
         }
         catch (System.IO.IOException)
         {
